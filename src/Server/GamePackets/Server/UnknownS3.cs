@@ -1,5 +1,3 @@
-using System.Net.Sockets;
-
 namespace GamePackets.Server
 {
     [PacketInfo(Source = PacketSource.Server, ID = 529, Length = 39, Description = "UnknownS3")]

@@ -1,5 +1,3 @@
-using System.Net.Sockets;
-
 namespace GamePackets.Server
 {
     [PacketInfo(Source = PacketSource.Server, ID = 65, Length = 16, Description = "同步Npcc数据")]
